@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Media.Animation;
 namespace WpfApplication18{
 	/// <summary>
 	/// Application

@@ -1,11 +1,6 @@
 using System;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
-using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.DragDrop;
-using Telerik.Windows.DragDrop;
 namespace WpfApplication18{
 	/// <summary>
 	/// MainWindow
@@ -20,10 +15,10 @@ namespace WpfApplication18{
 			this.DestinationTree.ItemsSource = new MainViewModel().Data;
 			// Passing true runs OnDropQuery even after another handler has marked the query
 			// handled.
-			this.SourceTree.AddHandler(Telerik.Windows.Controls.DragDrop.RadDragAndDropManager.DropQueryEvent, new EventHandler<Telerik.Windows.Controls.DragDrop.DragDropQueryEventArgs>(OnDropQuery), true);
+			this.SourceTree.AddHandler(RadDragAndDropManager.DropQueryEvent, new EventHandler<DragDropQueryEventArgs>(OnDropQuery), true);
 		}
 		
-		public void OnDropQuery(object sender, Telerik.Windows.Controls.DragDrop.DragDropQueryEventArgs e) {
+		public void OnDropQuery(object sender, DragDropQueryEventArgs e) {
 			e.QueryResult = false;
 		}
 	}
